@@ -752,5 +752,51 @@ namespace MivoRix
         [DispIdAttribute(1610809503)]
         [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         public virtual extern bool License([InAttribute()] [OutAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] ref string sLicense);
+        
+        /// <summary>
+        /// Vtable gaps of _SmartUI: they hold the slots of members this class does not expose.
+        /// </summary>
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        [SpecialNameAttribute()]
+        public virtual extern void _VtblGap7_482();
+        
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        [SpecialNameAttribute()]
+        public virtual extern void _VtblGap490();
+        
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        [SpecialNameAttribute()]
+        public virtual extern void _VtblGap493();
+        
+        /// <summary>
+        /// The events of __SmartUI_Event; the runtime connects them to the control's connection
+        /// point through the event provider.
+        /// </summary>
+        public virtual extern event __SmartUI_ErrorEventHandler Error;
+        public virtual extern event __SmartUI_PaintEventHandler Paint;
+        public virtual extern event __SmartUI_ScrollEventHandler Scroll;
+        public virtual extern event __SmartUI_KeyUpEventHandler KeyUp;
+        public virtual extern event __SmartUI_KeyPressEventHandler KeyPress;
+        public virtual extern event __SmartUI_KeyDownEventHandler KeyDown;
+        public virtual extern event __SmartUI_ExpandEventHandler Expand;
+        public virtual extern event __SmartUI_DblClickEventHandler DblClick;
+        public virtual extern event __SmartUI_CollapseEventHandler Collapse;
+        public virtual extern event __SmartUI_AfterDropDownEventHandler AfterDropDown;
+        public virtual extern event __SmartUI_CustomDropDownEventHandler CustomDropDown;
+        public virtual extern event __SmartUI_AfterEditEventHandler AfterEdit;
+        public virtual extern event __SmartUI_BeforeEditEventHandler BeforeEdit;
+        public virtual extern event __SmartUI_BeforeContextMenuEventHandler BeforeContextMenu;
+        public virtual extern event __SmartUI_BeforeDropDownEventHandler BeforeDropDown;
+        public virtual extern event __SmartUI_BeforeExpandEventHandler BeforeExpand;
+        public virtual extern event __SmartUI_BeforeCollapseEventHandler BeforeCollapse;
+        public virtual extern event __SmartUI_MouseUpEventHandler MouseUp;
+        public virtual extern event __SmartUI_MouseMoveEventHandler MouseMove;
+        public virtual extern event __SmartUI_MouseDownEventHandler MouseDown;
+        public virtual extern event __SmartUI_MouseOutEventHandler MouseOut;
+        public virtual extern event __SmartUI_MouseOverEventHandler MouseOver;
+        public virtual extern event __SmartUI_DropDownEventHandler DropDown;
+        public virtual extern event __SmartUI_ChangeEventHandler Change;
+        public virtual extern event __SmartUI_ClickEventHandler Click;
+        public virtual extern event __SmartUI_BrowseEventHandler Browse;
     }
 }
