@@ -73,7 +73,11 @@ namespace MivoRix
 		{
 			lock(this)
 			{
-				// A handler that matches no helper leaves the list and the connection unchanged.
+				// Before the first add and after the last remove there is no list, so nothing to
+				// remove. A handler that matches no helper leaves the list and the connection
+				// unchanged.
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
@@ -131,6 +135,8 @@ namespace MivoRix
 		{
 			lock(this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
@@ -175,6 +181,8 @@ namespace MivoRix
 		{
 			lock(this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
@@ -219,6 +227,8 @@ namespace MivoRix
 		{
 			lock(this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
@@ -263,6 +273,8 @@ namespace MivoRix
 		{
 			lock(this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
@@ -307,6 +319,8 @@ namespace MivoRix
 		{
 			lock(this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
@@ -351,6 +365,8 @@ namespace MivoRix
 		{
 			lock(this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
@@ -395,6 +411,8 @@ namespace MivoRix
 		{
 			lock(this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
@@ -439,6 +457,8 @@ namespace MivoRix
 		{
 			lock(this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
@@ -483,6 +503,8 @@ namespace MivoRix
 		{
 			lock(this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
@@ -527,6 +549,8 @@ namespace MivoRix
 		{
 			lock(this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
@@ -571,6 +595,8 @@ namespace MivoRix
 		{
 			lock(this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
@@ -615,6 +641,8 @@ namespace MivoRix
 		{
 			lock(this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
@@ -659,6 +687,8 @@ namespace MivoRix
 		{
 			lock(this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
@@ -703,6 +733,8 @@ namespace MivoRix
 		{
 			lock(this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
@@ -747,6 +779,8 @@ namespace MivoRix
 		{
 			lock(this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
@@ -791,6 +825,8 @@ namespace MivoRix
 		{
 			lock(this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
@@ -835,6 +871,8 @@ namespace MivoRix
 		{
 			lock(this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
@@ -879,6 +917,8 @@ namespace MivoRix
 		{
 			lock(this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
@@ -923,6 +963,8 @@ namespace MivoRix
 		{
 			lock(this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
@@ -967,6 +1009,8 @@ namespace MivoRix
 		{
 			lock(this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
@@ -1011,6 +1055,8 @@ namespace MivoRix
 		{
 			lock(this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
@@ -1055,6 +1101,8 @@ namespace MivoRix
 		{
 			lock(this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
@@ -1099,6 +1147,8 @@ namespace MivoRix
 		{
 			lock(this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
@@ -1143,6 +1193,8 @@ namespace MivoRix
 		{
 			lock(this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
@@ -1187,6 +1239,8 @@ namespace MivoRix
 		{
 			lock(this)
 			{
+				if (m_aEventSinkHelpers == null)
+					return;
 				int count = m_aEventSinkHelpers.Count;
 				for (int index = 0; index < count; index++)
 				{
@@ -1215,8 +1269,8 @@ namespace MivoRix
 			m_ConnectionPointContainer = (UCOMIConnectionPointContainer)obj;
 		}
 		/// <summary>
-		/// Runs the finalizer's cleanup at once; SuppressFinalize then keeps the runtime from
-		/// running it a second time.
+		/// Runs the cleanup in Finalize at once; SuppressFinalize then tells the runtime that the
+		/// provider needs no finalization.
 		/// </summary>
 		public void Dispose()
 		{

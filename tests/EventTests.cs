@@ -121,6 +121,7 @@ public class EventTests
             control.Click += handler;
             control.Click -= handler;
             Assert.Empty(control.Sinks);
+            control.Click -= handler;
 
             control.Click += handler;
             Click(control);
@@ -134,6 +135,7 @@ public class EventTests
         using (var control = new StubSmartUI())
         {
             int clicks = 0, paints = 0;
+            control.Click -= (ref SmartItem item) => { };
             control.Paint += () => paints++;
             control.Click += (ref SmartItem item) => clicks++;
             control.Click -= (ref SmartItem item) => { };
