@@ -21,10 +21,13 @@ namespace MivoRix.Stubs
         readonly Dictionary<string, int> spacing = new Dictionary<string, int>();
         StdFont font;
 
-        public StubSmartUI()
+        public StubSmartUI() => events = EventsOver(this);
+
+        /// <summary>Creates the event provider named on __SmartUI_Event over a control, as the runtime does for a COM object.</summary>
+        public static __SmartUI_Event EventsOver(object control)
         {
             var eventInterface = (ComEventInterfaceAttribute)Attribute.GetCustomAttribute(typeof(__SmartUI_Event), typeof(ComEventInterfaceAttribute));
-            events = (__SmartUI_Event)Activator.CreateInstance(eventInterface.EventProvider, this);
+            return (__SmartUI_Event)Activator.CreateInstance(eventInterface.EventProvider, control);
         }
 
         /// <summary>The sinks advised on the control's connection point, so a caller can raise an event as the user does.</summary>

@@ -17,12 +17,6 @@ public class EventTests
             sink.Click(ref item);
     }
 
-    static __SmartUI_Event EventsOver(object control)
-    {
-        var eventInterface = (ComEventInterfaceAttribute)Attribute.GetCustomAttribute(typeof(__SmartUI_Event), typeof(ComEventInterfaceAttribute));
-        return (__SmartUI_Event)Activator.CreateInstance(eventInterface.EventProvider, control);
-    }
-
     static object DefaultOf(Type type)
     {
         type = type.IsByRef ? type.GetElementType() : type;
@@ -161,7 +155,7 @@ public class EventTests
     [Fact]
     public void AnObjectThatIsNoConnectionPointContainerIsRefused()
     {
-        var error = Assert.Throws<TargetInvocationException>(() => EventsOver(new object()));
+        var error = Assert.Throws<TargetInvocationException>(() => StubSmartUI.EventsOver(new object()));
         Assert.IsType<InvalidCastException>(error.InnerException);
     }
 
@@ -169,7 +163,7 @@ public class EventTests
     public void AContainerWithoutThePointMakesAddThrowAndKeepsNothing()
     {
         var container = new ContainerWithoutPoints();
-        __SmartUI_Event events = EventsOver(container);
+        __SmartUI_Event events = StubSmartUI.EventsOver(container);
         __SmartUI_ClickEventHandler handler = (ref SmartItem item) => { };
         var error = Assert.Throws<COMException>(() => events.Click += handler);
         Assert.Equal(StubConnectionPoint.CONNECT_E_NOCONNECTION, error.ErrorCode);
