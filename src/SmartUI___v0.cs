@@ -2,10 +2,10 @@ namespace MivoRix {
     
     
     /// <summary>
-    /// The hidden flag (16) keeps this interface out of type browsers. Clients should reach the
+    /// The FHidden flag keeps this interface out of type browsers. Clients should reach the
     /// control through the coclass or a wrapper, not by naming this interface.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.GuidAttribute("97610CFA-445D-401C-9980-08B4EE632FFD")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Reflection.DefaultMemberAttribute("SmartItems")]
@@ -50,7 +50,7 @@ namespace MivoRix {
         /// The image collection the items draw from. It sits behind its own reserved gap, so its
         /// slot position matters as much as its DispId.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1073938432)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1073938432)]
         ListImages ListImages {
             [System.Runtime.InteropServices.DispIdAttribute(1073938432)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -74,7 +74,7 @@ namespace MivoRix {
         /// Controls whether errors from the control are raised through its event interface. The
         /// getter and setter share one DispId, as property pairs must under IDispatch.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1073938433)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1073938433)]
         bool EventOnError {
             [System.Runtime.InteropServices.DispIdAttribute(1073938433)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -96,7 +96,7 @@ namespace MivoRix {
         /// <summary>
         /// Visual style switch. It is a plain boolean property with a paired getter and setter.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027111)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027111)]
         bool XP {
             [System.Runtime.InteropServices.DispIdAttribute(1745027111)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -128,17 +128,17 @@ namespace MivoRix {
         void set_Font([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] ref stdole.StdFont p0);
         
         /// <summary>
-        /// Flag 1024 marks this as non-browsable. It is meant to be set from code at run time, not
-        /// from a property sheet. It indexes the first item shown.
+        /// FNonBrowsable keeps it off property sheets: it is meant to be set from code at run time.
+        /// It indexes the first item shown.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027108)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027108)]
         int TopIndex {
             [System.Runtime.InteropServices.DispIdAttribute(1745027108)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1745027108)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.InAttribute()]
             set;
@@ -160,11 +160,11 @@ namespace MivoRix {
         }
         
         /// <summary>
-        /// DispId -552 is the standard AboutBox id. Flag 64 hides it from browsers while leaving it
+        /// DispId -552 is the standard AboutBox id. FHidden hides it from browsers while leaving it
         /// callable.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(-552)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void AboutBox();
         
@@ -237,18 +237,18 @@ namespace MivoRix {
         }
         
         /// <summary>
-        /// DispId -518 is the standard Caption id. Flag 512 marks it as the member user interfaces
+        /// DispId -518 is the standard Caption id. FUiDefault marks it as the member user interfaces
         /// edit by default. Strings cross as BSTRs.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(-518)]
         string Caption {
             [System.Runtime.InteropServices.DispIdAttribute(-518)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(512)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FUiDefault)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(-518)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(512)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FUiDefault)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
@@ -259,7 +259,7 @@ namespace MivoRix {
         /// Values come from ScrollBarStyleConstants. Any integer outside that enum is passed
         /// through unchecked by the interop layer.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027106)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027106)]
         ScrollBarStyleConstants ScrollBarStyle {
             [System.Runtime.InteropServices.DispIdAttribute(1745027106)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -274,7 +274,7 @@ namespace MivoRix {
         /// Per-level indent used when items are nested. The interop layer applies no unit
         /// conversion or range check, so the native control decides what values it accepts.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027104)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027104)]
         int IndentSize {
             [System.Runtime.InteropServices.DispIdAttribute(1745027104)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -288,7 +288,7 @@ namespace MivoRix {
         /// <summary>
         /// Horizontal alignment of the caption text, taken from AlignmentConstants.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027102)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027102)]
         AlignmentConstants CaptionAlignment {
             [System.Runtime.InteropServices.DispIdAttribute(1745027102)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -303,14 +303,14 @@ namespace MivoRix {
         /// Non-browsable, so it is intended for code. A host typically sets it to false around bulk
         /// item changes and back to true afterwards, so the control repaints once.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027101)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027101)]
         bool Redraw {
             [System.Runtime.InteropServices.DispIdAttribute(1745027101)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1745027101)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.InAttribute()]
             set;
@@ -333,7 +333,7 @@ namespace MivoRix {
         /// <summary>
         /// Layout direction, taken from OrientationConstants.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027100)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027100)]
         OrientationConstants Orientation {
             [System.Runtime.InteropServices.DispIdAttribute(1745027100)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -347,7 +347,7 @@ namespace MivoRix {
         /// <summary>
         /// Edge drawing style, taken from EdgeConstants.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027099)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027099)]
         EdgeConstants EdgeStyle {
             [System.Runtime.InteropServices.DispIdAttribute(1745027099)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -361,7 +361,7 @@ namespace MivoRix {
         /// <summary>
         /// Caption appearance, taken from CaptionStyleConstants.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027098)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027098)]
         CaptionStyleConstants CaptionStyle {
             [System.Runtime.InteropServices.DispIdAttribute(1745027098)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -376,7 +376,7 @@ namespace MivoRix {
         /// The eight spacing members below are exposed as get and set method pairs rather than
         /// properties, because each setter takes its value by ref. Each pair shares one DispId.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027097)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027097)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         int get_InnerSpaceLeft();
@@ -385,7 +385,7 @@ namespace MivoRix {
         /// The value must be passed in a variable. With In and Out marshalling the native side may
         /// write back an adjusted value, so read the variable again after the call if it matters.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027097)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027097)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void set_InnerSpaceLeft([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int p0);
@@ -393,7 +393,7 @@ namespace MivoRix {
         /// <summary>
         /// Getter half of the InnerSpaceTop pair. It shares its DispId with the setter below.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027096)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027096)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         int get_InnerSpaceTop();
@@ -401,7 +401,7 @@ namespace MivoRix {
         /// <summary>
         /// Same ref calling rule as set_InnerSpaceLeft.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027096)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027096)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void set_InnerSpaceTop([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int p0);
@@ -409,7 +409,7 @@ namespace MivoRix {
         /// <summary>
         /// Getter half of the InnerSpaceRight pair.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027095)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027095)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         int get_InnerSpaceRight();
@@ -417,7 +417,7 @@ namespace MivoRix {
         /// <summary>
         /// Same ref calling rule as set_InnerSpaceLeft.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027095)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027095)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void set_InnerSpaceRight([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int p0);
@@ -425,7 +425,7 @@ namespace MivoRix {
         /// <summary>
         /// Getter half of the InnerSpaceBottom pair.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027094)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027094)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         int get_InnerSpaceBottom();
@@ -433,7 +433,7 @@ namespace MivoRix {
         /// <summary>
         /// Same ref calling rule as set_InnerSpaceLeft.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027094)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027094)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void set_InnerSpaceBottom([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int p0);
@@ -442,7 +442,7 @@ namespace MivoRix {
         /// The outer spacing pairs follow the same pattern as the inner ones. Each DispId is one
         /// below the previous pair.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027093)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027093)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         int get_OuterSpaceLeft();
@@ -450,7 +450,7 @@ namespace MivoRix {
         /// <summary>
         /// Same ref calling rule as set_InnerSpaceLeft.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027093)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027093)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void set_OuterSpaceLeft([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int p0);
@@ -458,7 +458,7 @@ namespace MivoRix {
         /// <summary>
         /// Getter half of the OuterSpaceTop pair.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027092)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027092)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         int get_OuterSpaceTop();
@@ -466,7 +466,7 @@ namespace MivoRix {
         /// <summary>
         /// Same ref calling rule as set_InnerSpaceLeft.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027092)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027092)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void set_OuterSpaceTop([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int p0);
@@ -474,7 +474,7 @@ namespace MivoRix {
         /// <summary>
         /// Getter half of the OuterSpaceRight pair.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027091)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027091)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         int get_OuterSpaceRight();
@@ -482,7 +482,7 @@ namespace MivoRix {
         /// <summary>
         /// Same ref calling rule as set_InnerSpaceLeft.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027091)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027091)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void set_OuterSpaceRight([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int p0);
@@ -490,7 +490,7 @@ namespace MivoRix {
         /// <summary>
         /// Getter half of the OuterSpaceBottom pair.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027090)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027090)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         int get_OuterSpaceBottom();
@@ -498,7 +498,7 @@ namespace MivoRix {
         /// <summary>
         /// Same ref calling rule as set_InnerSpaceLeft.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027090)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027090)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void set_OuterSpaceBottom([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref int p0);
@@ -507,12 +507,12 @@ namespace MivoRix {
         /// Read-only and hidden. It returns the native image list handle as an OLE_HANDLE in a
         /// 32-bit int. The control owns the handle, so callers should not destroy it.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027089)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027089)]
         [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_HANDLE")]
         int hImageList {
             [System.Runtime.InteropServices.DispIdAttribute(1745027089)]
             [return: System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_HANDLE")]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
@@ -520,7 +520,7 @@ namespace MivoRix {
         /// <summary>
         /// Image height used for item pictures, paired with ImageWidth.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027088)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027088)]
         int ImageHeight {
             [System.Runtime.InteropServices.DispIdAttribute(1745027088)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -534,7 +534,7 @@ namespace MivoRix {
         /// <summary>
         /// Image width used for item pictures, paired with ImageHeight.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027087)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027087)]
         int ImageWidth {
             [System.Runtime.InteropServices.DispIdAttribute(1745027087)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -549,7 +549,7 @@ namespace MivoRix {
         /// Accepts any object marshalled as IDispatch, so a non-automation object cannot be
         /// assigned. Images then come from that object instead of the built-in list.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027086)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027086)]
         object ExternalImageList {
             [System.Runtime.InteropServices.DispIdAttribute(1745027086)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
@@ -566,7 +566,7 @@ namespace MivoRix {
         /// Writes the control's settings to the named file. The boolean result reports success, and
         /// the method is not documented to throw on failure, so check the return value.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610809442)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809442)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool SaveTemplate([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string TemplateFileName);
         
@@ -574,7 +574,7 @@ namespace MivoRix {
         /// Reads settings back from a file written by SaveTemplate. A false result means nothing
         /// usable was loaded, so the caller must check it.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610809443)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809443)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool LoadTemplate([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string TemplateFileName);
         
@@ -582,7 +582,7 @@ namespace MivoRix {
         /// Read-only. It is the item currently under the pointer and may be null when no item is
         /// hot.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027083)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027083)]
         SmartItem HotItem {
             [System.Runtime.InteropServices.DispIdAttribute(1745027083)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -594,7 +594,7 @@ namespace MivoRix {
         /// Draws connecting lines between nested items. It works together with IndentSize and
         /// PlusMinusStyle.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027081)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027081)]
         bool ShowTreeLines {
             [System.Runtime.InteropServices.DispIdAttribute(1745027081)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -608,7 +608,7 @@ namespace MivoRix {
         /// <summary>
         /// Controls whether a focus rectangle is drawn around the focused item.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027080)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027080)]
         bool ShowFocusRect {
             [System.Runtime.InteropServices.DispIdAttribute(1745027080)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -622,7 +622,7 @@ namespace MivoRix {
         /// <summary>
         /// Chooses where item fonts come from, according to FontSourceConstants.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027079)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027079)]
         FontSourceConstants FontSource {
             [System.Runtime.InteropServices.DispIdAttribute(1745027079)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -636,7 +636,7 @@ namespace MivoRix {
         /// <summary>
         /// When true, the control orders items itself, so indexes can change after items are added.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027078)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027078)]
         bool Sorted {
             [System.Runtime.InteropServices.DispIdAttribute(1745027078)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -651,7 +651,7 @@ namespace MivoRix {
         /// Read-only reference to the most recently added item, as the name suggests. The interop
         /// layer only returns whatever the native side supplies.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027077)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027077)]
         SmartItem NewItem {
             [System.Runtime.InteropServices.DispIdAttribute(1745027077)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -662,7 +662,7 @@ namespace MivoRix {
         /// <summary>
         /// Expand and collapse glyph style, taken from PlusMinusStyleConstants.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027076)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027076)]
         PlusMinusStyleConstants PlusMinusStyle {
             [System.Runtime.InteropServices.DispIdAttribute(1745027076)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -677,7 +677,7 @@ namespace MivoRix {
         /// Can be both read and assigned. Assigning passes an item interface pointer to the native
         /// side, which should be an item belonging to this control's collection.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027075)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027075)]
         SmartItem SelectedItem {
             [System.Runtime.InteropServices.DispIdAttribute(1745027075)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -694,7 +694,7 @@ namespace MivoRix {
         /// KeyOrIndex is a VARIANT, so either a string key or a numeric index may be passed. The
         /// native side decides how each kind is matched.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610809466)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809466)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool ItemIsVisible([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object KeyOrIndex);
         
@@ -702,7 +702,7 @@ namespace MivoRix {
         /// Also a VARIANT, so the stored type is whatever was last assigned. Callers must not
         /// assume it comes back as a number.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027073)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027073)]
         object TabPos {
             [System.Runtime.InteropServices.DispIdAttribute(1745027073)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
@@ -719,15 +719,15 @@ namespace MivoRix {
         /// Hidden licensing property carried as a BSTR. Its DispId lies outside the range used by
         /// the other properties.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1745027203)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1745027203)]
         string SerialNumber {
             [System.Runtime.InteropServices.DispIdAttribute(1745027203)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1745027203)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.InAttribute()]
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
@@ -738,8 +738,8 @@ namespace MivoRix {
         /// Hidden. The licence string is passed by ref with In and Out marshalling, so the native
         /// side may rewrite it. The boolean result reports whether the licence was accepted.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1610809503)))]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1610809503)]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool License([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string sLicense);
     }

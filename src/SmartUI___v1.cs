@@ -10,7 +10,7 @@ namespace MivoRix
 	/// </summary>
 	[ComImport]
 	[
-	TypeLibType((short)0x0010)]
+	TypeLibType(TypeLibTypeFlags.FHidden)]
 	[DefaultMember("SmartItems")]
 	[Guid("771F1A1D-135B-4A3D-91FF-578A237E2F80")]
 	public interface SmartUI___v1
@@ -122,11 +122,11 @@ namespace MivoRix
 		{
 			[DispId(0x68030024)]
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			[TypeLibFunc((short)0x400)]
+			[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 			get;
 			[DispId(0x68030024)]
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			[TypeLibFunc((short)0x400)]
+			[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 			[param: In]
 			set;
 		}
@@ -144,7 +144,7 @@ namespace MivoRix
 		}
 		
 		[DispId(-552)]
-		[TypeLibFunc((short)0x0040)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		void AboutBox();
 		
@@ -214,12 +214,12 @@ namespace MivoRix
 		{
 			[DispId(-518)]
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			[TypeLibFunc((short)0x200)]
+			[TypeLibFunc(TypeLibFuncFlags.FUiDefault)]
 			[return: MarshalAs(UnmanagedType.BStr)]
 			get;
 			[DispId(-518)]
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			[TypeLibFunc((short)0x200)]
+			[TypeLibFunc(TypeLibFuncFlags.FUiDefault)]
 			[param: In]
 			[param: MarshalAs(UnmanagedType.BStr)]
 			set;
@@ -265,11 +265,11 @@ namespace MivoRix
 		bool Redraw
 		{
 			[DispId(0x6803001D)]
-			[TypeLibFunc((short)0x400)]
+			[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 			get;
 			[DispId(0x6803001D)]
-			[TypeLibFunc((short)0x400)]
+			[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 			[param: In]
 			set;
@@ -417,7 +417,7 @@ namespace MivoRix
 		{
 			[DispId(0x68030011)]
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-			[TypeLibFunc((short)0x40)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[return: ComAliasName("stdole.OLE_HANDLE")]
 			get;
 		}
@@ -604,19 +604,19 @@ namespace MivoRix
 		}
 		
 		/// <summary>
-		/// Hidden from type-library browsers by TypeLibFunc 0x40, but still callable through this
-		/// interface.
+		/// Hidden from type-library browsers by TypeLibFuncFlags.FHidden, but still callable through
+		/// this interface.
 		/// </summary>
 		[DispId(0x68030083)]
 		string SerialNumber
 		{
 			[DispId(0x68030083)]
 			[return: MarshalAs(UnmanagedType.BStr)]
-			[TypeLibFunc((short)0x40)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 			get;
 			[DispId(0x68030083)]
-			[TypeLibFunc((short)0x40)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 			[param: In]
 			[param: MarshalAs(UnmanagedType.BStr)]
@@ -627,7 +627,7 @@ namespace MivoRix
 		/// The string is passed by reference In/Out, so the control may overwrite sLicense on
 		/// return.
 		/// </summary>
-		[TypeLibFunc((short)0x40)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(0x6003009F)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		bool License([In, Out, MarshalAs(UnmanagedType.BStr)] ref string sLicense);
