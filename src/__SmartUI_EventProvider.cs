@@ -26,13 +26,12 @@ namespace MivoRix
 		{
 			UCOMIConnectionPoint pcp = null;
 			Guid g;
-			// Guid(byte[]) needs exactly 16 bytes; they give the id of the event interface looked
-			// up on the container.
-			g = new Guid(new byte[] { 216, 63, 173, 96, 122, 56, 192, 79, 184, 183, 204, 68, 89, 136, 143, 105 } );
+			// The id of __SmartUI, the event interface looked up on the container.
+			g = typeof(__SmartUI).GUID;
 			// If the container does not offer this interface, the call throws, so both fields stay
 			// as they were.
 			m_ConnectionPointContainer.FindConnectionPoint(ref g, out pcp);
-			m_ConnectionPoint = (UCOMIConnectionPoint)pcp;
+			m_ConnectionPoint = pcp;
 			// Each new connection point gets a fresh list, because Init runs only while
 			// m_ConnectionPoint is null.
 			m_aEventSinkHelpers = new ArrayList();
