@@ -3,7 +3,6 @@ namespace MivoRix
 	using System;
 	using System.Collections;
 	using System.Runtime.InteropServices;
-	using System.Runtime.InteropServices.Expando;
 	
 	internal sealed partial class __SmartUI_EventProvider : __SmartUI_Event, System.IDisposable
 	{

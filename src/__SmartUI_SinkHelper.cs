@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Microsoft.Win32;
 using System.Runtime.CompilerServices;
 namespace MivoRix
 {
